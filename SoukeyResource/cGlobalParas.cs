@@ -1,0 +1,9 @@
+namespace SoukeyResource
+{
+    public class cGlobalParas
+    {
+        public enum VersionType
+        {
+        }
+    }
+}
